@@ -1,0 +1,9 @@
+namespace XJDbTool.Model
+{
+    public enum DbType
+    {
+        Alarm = 0,
+        DataSimple = 1,
+        OperationRecord = 2
+    }
+}
