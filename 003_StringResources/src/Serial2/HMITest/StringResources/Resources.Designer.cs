@@ -11,7 +11,7 @@ namespace StringResources
 	// (以 /str 作为命令选项)，或重新生成 VS 项目。
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
 	[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-	public class Resources
+	public partial class Resources
 	{
 		private static global::System.Resources.ResourceManager resourceMan;
 
