@@ -1,5 +1,9 @@
 using System;
+using System.Data;
+using System.Linq;
 using Hmi.BaseTool;
+using XJDbTool.DbHandlers;
+using XJDbTool.Model;
 
 namespace Example
 {
@@ -12,7 +16,7 @@ namespace Example
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("用法: Example.exe text <文本>...");
+                Console.Error.WriteLine("用法: Example.exe text <文本>... | db <Alarm|DataSimple|OperationRecord> <file.db> [列, 如0,1,2,3]");
                 return 1;
             }
             switch (args[0])
@@ -23,10 +27,31 @@ namespace Example
                         Console.WriteLine(LanguageHelper.Ins.GetValueFromText(args[i]));
                     }
                     return 0;
+                case "db":
+                    return ReadDb(args);
                 default:
                     Console.Error.WriteLine("未知命令: " + args[0]);
                     return 1;
             }
+        }
+
+        /// <summary>
+        /// 像编辑器一样读取记录数据库：按类型和列构造表头，打印各列标题和各行
+        /// </summary>
+        private static int ReadDb(string[] args)
+        {
+            var header = new DbHeader
+            {
+                DBType = (XJDbTool.Model.DbType)Enum.Parse(typeof(XJDbTool.Model.DbType), args[1]),
+                Content = args.Length > 3 ? args[3].Split(',').Select(byte.Parse).ToArray() : null
+            };
+            var table = DbHandlerFactory.GetDbHandlerByDbType(header.DBType).GetDataTableFromDb(args[2], header);
+            Console.WriteLine(string.Join("\t", table.Columns.Cast<DataColumn>().Select(c => c.Caption)));
+            foreach (DataRow row in table.Rows)
+            {
+                Console.WriteLine(string.Join("\t", row.ItemArray));
+            }
+            return 0;
         }
     }
 }

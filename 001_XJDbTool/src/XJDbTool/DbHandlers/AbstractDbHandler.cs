@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using Hmi.BaseTool;
 using XJDbTool.Model;
+using DbType = XJDbTool.Model.DbType;
 
 namespace XJDbTool.DbHandlers
 {
