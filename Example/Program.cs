@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
+using FileModule;
 using Hmi.BaseTool;
 using XJDbTool.DbHandlers;
 using XJDbTool.Model;
@@ -16,7 +19,7 @@ namespace Example
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("用法: Example.exe text <文本>... | db <Alarm|DataSimple|OperationRecord> <file.db> [列, 如0,1,2,3]");
+                Console.Error.WriteLine("用法: Example.exe text <文本>... | db <Alarm|DataSimple|OperationRecord> <file.db> [列, 如0,1,2,3] | project <缓存目录> <工程.xjp> [文件]...");
                 return 1;
             }
             switch (args[0])
@@ -29,6 +32,8 @@ namespace Example
                     return 0;
                 case "db":
                     return ReadDb(args);
+                case "project":
+                    return KeepProject(args);
                 default:
                     Console.Error.WriteLine("未知命令: " + args[0]);
                     return 1;
@@ -51,6 +56,36 @@ namespace Example
             {
                 Console.WriteLine(string.Join("\t", row.ItemArray));
             }
+            return 0;
+        }
+
+        /// <summary>
+        /// 像编辑器一样保存工程：打开已有工程或新建，复制文件进工作区，保存，列出工作区文件，关闭
+        /// </summary>
+        private static int KeepProject(string[] args)
+        {
+            var projectPath = Path.GetFullPath(args[2]);
+            var helper = new FileModuleHelper(new List<string> { Path.GetFullPath(args[1]) });
+            helper.ClearResidualWorkSpace();
+            if (File.Exists(projectPath))
+            {
+                helper.Open(projectPath);
+            }
+            else
+            {
+                helper.New(Path.GetFileNameWithoutExtension(projectPath));
+            }
+            for (int i = 3; i < args.Length; i++)
+            {
+                File.Copy(args[i], Path.Combine(helper.WorkPlacePath, Path.GetFileName(args[i])), true);
+            }
+            helper.Save(projectPath);
+            Console.WriteLine(helper.WorkPlacePath);
+            foreach (var file in Directory.GetFiles(helper.WorkPlacePath, "*", SearchOption.AllDirectories))
+            {
+                Console.WriteLine("  " + file.Substring(helper.WorkPlacePath.Length + 1));
+            }
+            helper.Close();
             return 0;
         }
     }

@@ -33,7 +33,7 @@ namespace FileModule
 
         private Queue<TimeSavingMessage> ExceptionTempSavingQueue = new Queue<TimeSavingMessage>(5);
         public static long DefultMinAvailableSpace = 1024 * 1024 * 100;
-        public static readonly string LockDateTimeFormat = "yyyy/MM/dd hh:mm:ss";
+        public static readonly string LockDateTimeFormat = "yyyy/MM/dd HH:mm:ss";
 
         public string BakDir { get { return Path.Combine(Environment.CurrentDirectory, "BakDir"); } }
         private static List<FileSystemRights> NeedFileRights = new List<FileSystemRights>()
@@ -47,7 +47,7 @@ namespace FileModule
                 if (String.IsNullOrEmpty(tempfolderpath))
                 {
                     String tempfolder = GetTempFolder();
-                    tempfolderpath = tempfolder + "\\" + TempFolderName;
+                    tempfolderpath = Path.Combine(tempfolder, TempFolderName);
                 }
                 return tempfolderpath;
             }
@@ -133,12 +133,12 @@ namespace FileModule
             }
             String tempfolder = GetTempFolder();
 
-            String tempFolderPath = tempfolder + "\\" + TempFolderName;
+            String tempFolderPath = Path.Combine(tempfolder, TempFolderName);
             Guid uuids = Guid.NewGuid();
             string str = uuids.ToString();
             String workspace = str + projectName + "Work";
 
-            String fullpath = tempFolderPath + "\\" + workspace;
+            String fullpath = Path.Combine(tempFolderPath, workspace);
             if (Directory.Exists(fullpath))
             {
                 throw new Exception(String.Format(LanguageHelper.Ins.GetValueFromText("当前工程{0}已经存在工作区"), projectName));
@@ -198,7 +198,7 @@ namespace FileModule
         {
             LoggingService.Info("开始保存：workPlacePath" + workPlacePath + "  _:Path:" + path);
             if (String.IsNullOrEmpty(path) || String.IsNullOrEmpty(workPlacePath)) return;
-            string location = path.Substring(0, path.LastIndexOf('\\'));
+            string location = Path.GetDirectoryName(path);
             CheckFolder(location);
             // 如果覆盖已存在的XJP文件,检查这个XJP文件能否被修改
               if (File.Exists(path))
@@ -310,7 +310,7 @@ namespace FileModule
                     fileinfo.Delete();
                 }
             }
-            using (FileStream stream = File.Create(WorkPlacePath + @"\" + uuid + ".lock"))
+            using (FileStream stream = File.Create(Path.Combine(WorkPlacePath, uuid + ".lock")))
             using (StreamWriter writer = new StreamWriter(stream))
             {
                 DateTime startTime = startTime = FileHelper.GetComputerStartTime();
@@ -333,7 +333,7 @@ namespace FileModule
                 if (folder.Contains("XXX"))
                 {
                     Name = Name.Substring(Name.LastIndexOf('\\') + 1);
-                    tempFolder = folder.Replace("XXX", Name) + @"\" + FileModuleHelper.TempFolderName;
+                    tempFolder = Path.Combine(folder.Replace("XXX", Name), FileModuleHelper.TempFolderName);
                 }
                 if (folder == "AppFolder")
                 {
@@ -540,7 +540,7 @@ namespace FileModule
                 if (folder.Contains("XXX"))
                 {
                     Name = Name.Substring(Name.LastIndexOf('\\') + 1);
-                    tempFolder = folder.Replace("XXX", Name) + @"\" + FileModuleHelper.TempFolderName;
+                    tempFolder = Path.Combine(folder.Replace("XXX", Name), FileModuleHelper.TempFolderName);
                 }
                 if (folder == "AppFolder")
                 {
@@ -644,7 +644,7 @@ namespace FileModule
                 {
                     SaveProject?.Invoke(null, null);
 
-                    var tempFile = BakDir + @"\" + fileName + ".xjp";
+                    var tempFile = Path.Combine(BakDir, fileName + ".xjp");
 
                     try
                     {
