@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Hmi.BaseTool;
 
 namespace XJDbTool.DbHandlers.DataSimple
 {
@@ -21,7 +22,7 @@ namespace XJDbTool.DbHandlers.DataSimple
                 filledDatatable.Rows[i]["序号"] = i+1;
             }
             var newDatatabel = filledDatatable.AsEnumerable().Join(oldDatatable.AsEnumerable(),
-                t_2 => t_2.Field<string>("序号"), t_1 => t_1.Field<string>("序号"),
+                t_2 => t_2.Field<string>("序号"), t_1 => t_1.Field<string>(LanguageHelper.Ins.GetValueFromText("序号")),
                 (t_2, t_1) => t_1.ItemArray.Concat(t_2.ItemArray.Skip(1)));
             for (int i = 0; i < columnsName.Count; i++)
             {
