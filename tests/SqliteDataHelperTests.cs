@@ -62,6 +62,13 @@ namespace Tests
                 new KeyValuePair<string, SQLiteParameter[]>("insert into item values(1, 'again')", null)
             }));
             Assert.Equal(2L, Count());
+
+            SqliteDataHelper.ExecuteNonQueryBatch(new List<KeyValuePair<string, SQLiteParameter[]>>
+            {
+                new KeyValuePair<string, SQLiteParameter[]>("insert into item values(?, 'p')", new[] { new SQLiteParameter { Value = 5 } }),
+                new KeyValuePair<string, SQLiteParameter[]>("insert into item values(?, 'q')", new[] { new SQLiteParameter { Value = 6 } })
+            });
+            Assert.Equal("q", SqliteDataHelper.ExecuteScalar("select Name from item where Id = 6"));
         }
 
         [Fact]

@@ -160,6 +160,7 @@ namespace XJDbTool.DbHandlers
                         foreach (var item in list)
                         {
                             command.CommandText = item.Key;
+                            command.Parameters.Clear();
                             if (item.Value != null)
                             {
                                 command.Parameters.AddRange(item.Value);//向命令中添加命令参数
