@@ -82,7 +82,7 @@ namespace Tests
         public void SaveRefusesAReadOnlyOrOccupiedTarget()
         {
             var helper = new FileModuleHelper(new List<string> { Folder("temp") });
-            helper.New("demo");
+            var work = helper.New("demo");
             var project = Path.Combine(root, "demo.xjp");
             File.WriteAllText(project, "old");
 
@@ -93,8 +93,13 @@ namespace Tests
             {
                 Assert.Throws<SaveFileException>(() => helper.Save(project));
             }
+            using (new FileStream(Path.Combine(work, "screen.xml"), FileMode.Create, FileAccess.Write, FileShare.None))
+            {
+                Assert.Throws<IOException>(() => helper.Save(project));
+            }
 
             Assert.Equal("old", File.ReadAllText(project));
+            Assert.Equal(new[] { project }, Directory.GetFiles(root));
             helper.Close();
         }
 

@@ -200,6 +200,7 @@ namespace FileModule
             if (String.IsNullOrEmpty(path) || String.IsNullOrEmpty(workPlacePath)) return;
             string location = Path.GetDirectoryName(path);
             CheckFolder(location);
+            string backupPath = null;
             // 如果覆盖已存在的XJP文件,检查这个XJP文件能否被修改
               if (File.Exists(path))
             {
@@ -214,33 +215,47 @@ namespace FileModule
                 // 检查该文件是否被占用(被Hmi打开，或其它应用打开)
                 if (FileHelper.IsFileOccupied(path, FileAccess.ReadWrite))
                     throw new SaveFileException(LanguageHelper.Ins.GetValueFromText("该文件工程文件正在被占用，请取消占用后再试"));
-                // 如果以上检查都通过,则删除XJP文件
-                fileInfo.Delete();
+                // 如果以上检查都通过,则先将XJP文件移为备份
+                backupPath = path + "." + Guid.NewGuid().ToString("N") + ".bak";
+                fileInfo.MoveTo(backupPath);
             }
             
             // 解除工作目录的封锁,以便压缩
             FileLockHelper.Ins.UnLock(LockFile);
-            for (int i = 0; i < 3; i++)
+            try
             {
-                ZipFile.CreateFromDirectory(workPlacePath, path);
-                // 检查压缩是否有效
-                try { using (var zip = ZipFile.OpenRead(path)) { } }
-                catch (Exception e)
+                for (int i = 0; i < 3; i++)
                 {
-                    // 异常或者最后一次还有异常,给自己加锁在退出报错
-                    LoggingService.Error(String.Format("保存工程格式异常[{0}] : {1}", i, e.Message));
-                    if (i == 2)
+                    ZipFile.CreateFromDirectory(workPlacePath, path);
+                    // 检查压缩是否有效
+                    try { using (var zip = ZipFile.OpenRead(path)) { } }
+                    catch (Exception e)
                     {
-                        FileLockHelper.Ins.Lock(LockFile);
-                        throw new SaveFileException(e.Message);
+                        // 异常或者最后一次还有异常,给自己加锁在退出报错
+                        LoggingService.Error(String.Format("保存工程格式异常[{0}] : {1}", i, e.Message));
+                        if (i == 2)
+                        {
+                            FileLockHelper.Ins.Lock(LockFile);
+                            throw new SaveFileException(e.Message);
+                        }
+                        // 不是最后依然可以继续压缩
+                        if (File.Exists(path)) File.Delete(path);
+                        Thread.Sleep(500);
+                        continue;
                     }
-                    // 不是最后依然可以继续压缩
-                    if (File.Exists(path)) File.Delete(path);
-                    Thread.Sleep(500);
-                    continue;
+                    break;
                 }
-                break;
             }
+            catch
+            {
+                if (backupPath != null)
+                {
+                    if (File.Exists(path)) File.Delete(path);
+                    File.Move(backupPath, path);
+                }
+                throw;
+            }
+            if (backupPath != null) File.Delete(backupPath);
 
             FileLockHelper.Ins.Lock(LockFile);
             LoggingService.Info("保存完成：workPlacePath" + workPlacePath + "  _:Path:" + path);
