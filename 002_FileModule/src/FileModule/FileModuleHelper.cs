@@ -328,7 +328,7 @@ namespace FileModule
             using (FileStream stream = File.Create(Path.Combine(WorkPlacePath, uuid + ".lock")))
             using (StreamWriter writer = new StreamWriter(stream))
             {
-                DateTime startTime = startTime = FileHelper.GetComputerStartTime();
+                DateTime startTime = FileHelper.GetComputerStartTime();
                 writer.Write(startTime.ToString(LockDateTimeFormat) + @"@" + uuid.ToString());
             }
             FileLockHelper.Ins.Lock(LockFile);
@@ -378,7 +378,7 @@ namespace FileModule
                                     var index = context.IndexOf(@"@");
                                     if (index <= 0) continue;
                                     var computerStartTime = context.Substring(0, context.IndexOf(@"@"));
-                                    LoggingService.Info($@"当前解析文件：{lockFile?.FullName},开机时间:{computerStartTime}，当前CurrentCulture:{CultureInfo.CurrentCulture.ToString()}"); ;
+                                    LoggingService.Info($@"当前解析文件：{lockFile?.FullName},开机时间:{computerStartTime}，当前CurrentCulture:{CultureInfo.CurrentCulture.ToString()}");
                                     if (DateTime.TryParse(computerStartTime, out var localTime))
                                     {
                                         DateTime StartTime = FileHelper.GetComputerStartTime();
@@ -651,7 +651,7 @@ namespace FileModule
                 // 存成文件后，创建一个备份集，并保留备份集的个数为Count N
                 String projectName = Path.GetFileNameWithoutExtension(ProjectPath);
                 string projectChinaName = DateTime.Now.ToString(ConstConfig.TempDateTimeFormat);
-                String fileName = $"MILELIA@{projectChinaName}@{projectName}@BackUp"; ;
+                String fileName = $"MILELIA@{projectChinaName}@{projectName}@BackUp";
                 Directory.CreateDirectory(BakDir);
 
                 // 如果打开工程或关闭工程等可能造成修改workPlacePath、LockFile时会停止定时线程，所以无需加锁解决
